@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using System.Windows.Forms;
 
 
@@ -6,6 +7,9 @@ namespace Exemplo_DORLEVIA
 {
     public partial class formNFCE : Form
     {
+        int iRet;
+        string strMsg;
+
         /// <summary>
         /// Maps each entry of cbxMetodos to a caption and enabled state for the four generic
         /// parameter boxes, so the indices here must follow the item order of the combo box. A
@@ -214,6 +218,161 @@ namespace Exemplo_DORLEVIA
                 tbxParam3.Enabled = false;
             }
             
+        }
+
+        /// <summary>
+        /// Runs the cbxMetodos entry with the boxes that cbxMetodos_SelectedIndexChanged enables,
+        /// then writes each answer into the box whose label names it.
+        /// </summary>
+        private void btnExecutar_Click(object sender, EventArgs e)
+        {
+            if (cbxMetodos.SelectedIndex == 0) //Retorno Código
+            {
+                StringBuilder StrCodigo = new StringBuilder(20);
+                StringBuilder StrMensagem = new StringBuilder(1000);
+                iRet = Declaracoes.rAvisoErro_NFCe_Daruma(StrCodigo, StrMensagem);
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbxParam0.Text = StrCodigo.ToString();
+                tbxParam1.Text = StrMensagem.ToString();
+            }
+            else if (cbxMetodos.SelectedIndex == 1) //Retorno ultimo status
+            {
+                iRet = Declaracoes.rCFVerificarStatus_NFCe_Daruma();
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbxParam0.Text = iRet.ToString();
+            }
+            else if (cbxMetodos.SelectedIndex == 2) //Retorno ultimo status do WebService
+            {
+                iRet = Declaracoes.rStatusWS_NFCe_Daruma();
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbxParam0.Text = iRet.ToString();
+            }
+            else if (cbxMetodos.SelectedIndex == 3) //Retorno ultimo status da impressora
+            {
+                iRet = Declaracoes.rStatusImpressora_NFCe_Daruma();
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbxParam0.Text = iRet.ToString();
+            }
+            else if (cbxMetodos.SelectedIndex == 4) //Retorno Status do Certificado
+            {
+                StringBuilder StrDataVenc = new StringBuilder(300);
+                StringBuilder StrDiasRestante = new StringBuilder(20);
+                iRet = Declaracoes.rValidadeCertificado_NFCe_Daruma(StrDataVenc, StrDiasRestante);
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbxParam0.Text = StrDataVenc.ToString();
+                tbxParam1.Text = StrDiasRestante.ToString();
+            }
+            else if (cbxMetodos.SelectedIndex == 5) //Retorno Ultimas Informações
+            {
+                String strIndice = tbxParam0.Text;
+                StringBuilder strRetorno = new StringBuilder(300);
+                iRet = Declaracoes.rInfoEstendida_NFCe_Daruma(strIndice, strRetorno);
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbxParam1.Text = strRetorno.ToString();
+            }
+            else if (cbxMetodos.SelectedIndex == 6)  //Download de Uma NFCe
+            {
+                String strData = tbxParam0.Text;
+                String strSerie = tbxParam1.Text;
+                String strTipoRetorno = tbxParam2.Text;
+                StringBuilder strRetorno = new StringBuilder(300);
+                iRet = Declaracoes.rLeituraX_NFCe_Daruma(strData, strSerie, strTipoRetorno, strRetorno);
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbxParam3.Text = strRetorno.ToString();
+            }
+            else if (cbxMetodos.SelectedIndex == 7)  //Download Varias NFCe
+            {
+                String strDataInicial = tbxParam0.Text;
+                String strDataFinal = tbxParam1.Text;
+                String strStatusNF = tbxParam2.Text;
+                String strPathXML = tbxParam3.Text;
+                iRet = Declaracoes.rRecuperarXML_NFCe_Daruma(strDataInicial, strDataFinal, strStatusNF, strPathXML);
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (cbxMetodos.SelectedIndex == 8)  //Url
+            {
+                StringBuilder strRetornoUrl = new StringBuilder(400);
+                iRet = Declaracoes.rURLQrcode_NFCe_Daruma(strRetornoUrl);
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbxParam0.Text = strRetornoUrl.ToString();
+            }
+            else if (cbxMetodos.SelectedIndex == 9) //Emitidas
+            {
+                iRet = Declaracoes.rNumDocsContingencia_NFCe_Daruma();
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbxParam0.Text = iRet.ToString();
+            }
+            else if (cbxMetodos.SelectedIndex == 10) //Canceladas
+            {
+                iRet = Declaracoes.rNumDocsContingenciaCanc_NFCe_Daruma();
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbxParam0.Text = iRet.ToString();
+            }
+            else if (cbxMetodos.SelectedIndex == 11) //Último Contingencia
+            {
+                StringBuilder strUltimaCtg = new StringBuilder(100);
+                StringBuilder strTipoContingencia = new StringBuilder(10);
+                iRet = Declaracoes.rUltimaCtg_NFCe_Daruma(strUltimaCtg, strTipoContingencia);
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbxParam0.Text = strUltimaCtg.ToString();
+                tbxParam1.Text = strTipoContingencia.ToString();
+            }
+            else if (cbxMetodos.SelectedIndex == 12) //Status Servidor
+            {
+                String strOpcao = tbxParam0.Text;
+                iRet = Declaracoes.eEmiteOffline_NFCe_Daruma(strOpcao);
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (cbxMetodos.SelectedIndex == 13) //Ultimo Chave
+            {
+                iRet = Declaracoes.eAjustarDataHora_NFCe_Daruma();
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (cbxMetodos.SelectedIndex == 14) //Alterar XML
+            {
+                String strPathXML = tbxParam0.Text;
+                String strParametros = tbxParam1.Text;
+                String strEnviaXML = tbxParam2.Text;
+                iRet = Declaracoes.eAtualizarEnviarXML_NFCe_Daruma(strPathXML, strParametros, strEnviaXML);
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (cbxMetodos.SelectedIndex == 15) //Alterar Configurações
+            {
+                String StrTagNFCe = tbxParam0.Text;
+                String StrValorTagNFCe = tbxParam1.Text;
+                iRet = Declaracoes.regAlterarValor_NFCe_Daruma(StrTagNFCe, StrValorTagNFCe);
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (cbxMetodos.SelectedIndex == 16) //Retornar Configurações
+            {
+                String StrTagNFCe = tbxParam0.Text;
+                StringBuilder StrValorTagNFCe = new StringBuilder(300);
+                iRet = Declaracoes.regRetornarValor_NFCe_Daruma(StrTagNFCe, StrValorTagNFCe);
+                strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
+                MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbxParam1.Text = StrValorTagNFCe.ToString();
+            }
+        }
+
+        private void btnFechar_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
 
         /// <summary>
@@ -543,6 +702,21 @@ namespace Exemplo_DORLEVIA
             tbxMunicipio.Text = "";
             tbxUF.Text = "";
             tbxCep.Text = "";
+        }
+
+        private void btnLimpaItem_Click(object sender, EventArgs e)
+        {
+            tbxVAliq.Text = "";
+            tbxVQtde.Text = "";
+            tbxVVlrUnit.Text = "";
+            cbxVTpDA.Text = "";
+            tbxVVlrDA.Text = "";
+            tbxVCodigo.Text = "";
+            tbxVNCM.Text = "";
+            tbxVCfop.Text = "";
+            tbxVunMed.Text = "";
+            tbxVDescricao.Text = "";
+            tbxVMParam.Text = "";
         }
 
         private void btnLimpaCfg_Click(object sender, EventArgs e)
