@@ -19,6 +19,8 @@ sealed class Ui : IDisposable
         if (Declaracoes.rCFVerificarStatus_NFCe_Daruma() != 0)
             Declaracoes.tCFCancelar_NFCe_Daruma("", "", "", "", "");
         Declaracoes.eEmiteOffline_NFCe_Daruma("0");
+        Declaracoes.tEnviarContingenciaOffline_NFCe_Daruma(1000);
+        Declaracoes.tEnviarContingenciaCancOffline_NFCe_Daruma(1000);
     }
 
     public T Get<T>(string name) where T : Control => (T)Form.Controls.Find(name, true).Single();
@@ -117,6 +119,9 @@ sealed class Ui : IDisposable
     /// <summary>Closes with tCFEncerrar; the follow-up rAvisoErro fills the top panel.</summary>
     public int Close() => Run("cbxEncerrar", 1, "btnEncerrar");
 
+    /// <summary>The library's message that the top panel showed after the last Sale.</summary>
+    public string Closed;
+
     /// <summary>A whole sale of one item through the tabs; the number of the note it emitted.</summary>
     public int Sale(string price = "0,10")
     {
@@ -125,8 +130,11 @@ sealed class Ui : IDisposable
         Total();
         Pay();
         Close();
+        Closed = this["tbxParam1"];
         return int.Parse(Info(1));
     }
+
+    public static string Today => System.DateTime.Now.ToString("dd/MM/yyyy");
 
     public void Dispose() => Form.Dispose();
 }
