@@ -764,15 +764,15 @@ namespace Exemplo_DORLEVIA
             }
             else if (cbxEnviarCtgs.SelectedIndex == 2) //tEnvioUnitContingenciaOffline
             {
-                // The library fills these builders as output buffers; the builders start with
-                // their default capacity, and their contents are shown in the text boxes only
-                // after the return message is dismissed.
-                StringBuilder SbszCNPJEmitente = new StringBuilder();
-                StringBuilder SbszSerie = new StringBuilder();
-                StringBuilder SbszNumerodaNota = new StringBuilder();
-                StringBuilder SbszProtocoloAutorizacao = new StringBuilder();
-                StringBuilder SbszChaveAcesso = new StringBuilder();
-                StringBuilder SbszSitCodigo = new StringBuilder();
+                // The library fills these builders as output buffers, so each is given room for its
+                // answer (the access key has 44 digits); their contents are shown in the text boxes
+                // only after the return message is dismissed.
+                StringBuilder SbszCNPJEmitente = new StringBuilder(20);
+                StringBuilder SbszSerie = new StringBuilder(10);
+                StringBuilder SbszNumerodaNota = new StringBuilder(20);
+                StringBuilder SbszProtocoloAutorizacao = new StringBuilder(20);
+                StringBuilder SbszChaveAcesso = new StringBuilder(50);
+                StringBuilder SbszSitCodigo = new StringBuilder(10);
 
                 iRet = Declaracoes.tEnvioUnitContingenciaOffline_NFCe_Daruma(
                     SbszCNPJEmitente,
@@ -798,12 +798,12 @@ namespace Exemplo_DORLEVIA
             {
                 // Output buffers for the unit cancel send, filled by the library and read back the
                 // same way as the unit offline send.
-                StringBuilder SbszCNPJEmitente = new StringBuilder();
-                StringBuilder SbszSerie = new StringBuilder();
-                StringBuilder SbszNumerodaNota = new StringBuilder();
-                StringBuilder SbszProtocoloAutorizacao = new StringBuilder();
-                StringBuilder SbszChaveAcesso = new StringBuilder();
-                StringBuilder SbszSitCodigo = new StringBuilder();
+                StringBuilder SbszCNPJEmitente = new StringBuilder(20);
+                StringBuilder SbszSerie = new StringBuilder(10);
+                StringBuilder SbszNumerodaNota = new StringBuilder(20);
+                StringBuilder SbszProtocoloAutorizacao = new StringBuilder(20);
+                StringBuilder SbszChaveAcesso = new StringBuilder(50);
+                StringBuilder SbszSitCodigo = new StringBuilder(10);
 
                 iRet = Declaracoes.tEnvioUnitContingenciaCancOffline_NFCe_Daruma(
                     SbszCNPJEmitente,
@@ -829,12 +829,12 @@ namespace Exemplo_DORLEVIA
                 // shift one box to the right into boxes 1 to 6, unlike modes 2 and 3 which use
                 // boxes 0 to 5.
                 String pszUltimaCtg = tbxCtgParam0.Text;
-                StringBuilder SbszCNPJEmitente = new StringBuilder();
-                StringBuilder SbszSerie = new StringBuilder();
-                StringBuilder SbszNumerodaNota = new StringBuilder();
-                StringBuilder SbszProtocoloAutorizacao = new StringBuilder();
-                StringBuilder SbszChaveAcesso = new StringBuilder();
-                StringBuilder SbszSitCodigo = new StringBuilder();
+                StringBuilder SbszCNPJEmitente = new StringBuilder(20);
+                StringBuilder SbszSerie = new StringBuilder(10);
+                StringBuilder SbszNumerodaNota = new StringBuilder(20);
+                StringBuilder SbszProtocoloAutorizacao = new StringBuilder(20);
+                StringBuilder SbszChaveAcesso = new StringBuilder(50);
+                StringBuilder SbszSitCodigo = new StringBuilder(10);
 
                 iRet = Declaracoes.tEnvioUnitCtg_NFCe_Daruma(
                     pszUltimaCtg,
