@@ -59,7 +59,7 @@ static int ultimaCtg = -1;
 static char tipoUltimaCtg[3];
 static int offline;
 static long seqProtocolo;
-static char impostoAtual[TXT], anpAtual[TXT], rastroAtual[TXT];
+static char impostoAtual[TXT], leiAtual[TXT], anpAtual[TXT], rastroAtual[TXT];
 
 static int codigo;
 static char mensagem[TXT * 2];
@@ -318,11 +318,16 @@ static Nota *ultimaNota(void)
     return NULL;
 }
 
+static void marcarUltimaCtg(Nota *nota, const char *tipo)
+{
+    ultimaCtg = (int)(nota - notas);
+    snprintf(tipoUltimaCtg, sizeof tipoUltimaCtg, "%s", tipo);
+}
+
 static void enfileirar(int *fila, int *n, Nota *nota, const char *tipo)
 {
     fila[(*n)++] = (int)(nota - notas);
-    ultimaCtg = (int)(nota - notas);
-    snprintf(tipoUltimaCtg, sizeof tipoUltimaCtg, "%s", tipo);
+    marcarUltimaCtg(nota, tipo);
 }
 
 static Nota *desenfileirar(int *fila, int *n, int pos)
@@ -431,8 +436,7 @@ int aCFConfLeiImposto_NFCe_Daruma(const char *ncm, const char *ex, const char *t
     if (!digitos(ncm, 8)) RET(-1, "NCM invalido");
     if (!numero(nacional, &v) || !numero(importado, &v) || !numero(estadual, &v) || !numero(municipal, &v))
         RET(-1, "percentual invalido");
-    snprintf(impostoAtual + strlen(impostoAtual), TXT - strlen(impostoAtual), " NCM %s %s/%s/%s/%s", ncm,
-             nacional, importado, estadual, municipal);
+    snprintf(leiAtual, TXT, "NCM %s %s/%s/%s/%s", ncm, nacional, importado, estadual, municipal);
     RET(1, "lei do imposto configurada");
 }
 
@@ -470,7 +474,7 @@ static int vender(const char *funcao, const char *qtde, const char *preco, const
     memset(it, 0, sizeof *it);
     snprintf(it->descricao, TXT, "%s", descricao);
     snprintf(it->tpVenda, 3, "%s", vazio(tipo));
-    snprintf(it->imposto, TXT, "%s", impostoAtual);
+    snprintf(it->imposto, TXT, "%s %s", impostoAtual, leiAtual);
     snprintf(it->anp, TXT, "%s", anpAtual);
     snprintf(it->rastro, TXT, "%s", rastroAtual);
     anpAtual[0] = rastroAtual[0] = '\0';
@@ -920,11 +924,10 @@ int eAjustarDataHora_NFCe_Daruma(void)
     RET(1, "data e hora ajustadas para %s %s", d, h);
 }
 
-static int autorizar(Nota *n)
+static void autorizar(Nota *n)
 {
     n->status = AUTORIZADA;
     gerarProtocolo(n->protocolo);
-    return 100;
 }
 
 int eAtualizarEnviarXML_NFCe_Daruma(const char *caminho, const char *parametros, const char *envia)
@@ -1014,8 +1017,7 @@ int tDescartarNota_NFCe_Daruma(const char *numero_, const char *serie, const cha
         if (!dado(opcao)) RET(-1, "opcao nao informada");
         desenfileirar(filaNF, &nFilaNF, i);
         n->status = DESCARTADA;
-        ultimaCtg = (int)(n - notas);
-        snprintf(tipoUltimaCtg, sizeof tipoUltimaCtg, "CI");
+        marcarUltimaCtg(n, "CI");
         informar(3, texto(n->numero), texto(n->serie), n->chave);
         RET(1, "nota %d descartada", n->numero);
     }
@@ -1107,16 +1109,17 @@ static int enviarUm(const char *funcao, int *fila, int *n, int pos, char *cnpj, 
     Nota *nota = desenfileirar(fila, n, pos);
     char prot[16];
     int sit = fila == filaCanc ? 135 : 100;
-    if (sit == 100) autorizar(nota);
-    gerarProtocolo(prot);
+    if (sit == 100) {
+        autorizar(nota);
+        snprintf(prot, sizeof prot, "%s", nota->protocolo);
+    } else gerarProtocolo(prot); /* the cancellation's own protocol */
     copiar(cnpj, cfg("CNPJ"), 19);
     copiar(serie, texto(nota->serie), 9);
     copiar(numero_, texto(nota->numero), 19);
-    copiar(protocolo, sit == 100 ? nota->protocolo : prot, 19);
+    copiar(protocolo, prot, 19);
     copiar(chave, nota->chave, 44);
     copiar(situacao, texto(sit), 9);
-    informar(6, cfg("CNPJ"), texto(nota->serie), texto(nota->numero), sit == 100 ? nota->protocolo : prot, nota->chave,
-             texto(sit));
+    informar(6, cfg("CNPJ"), texto(nota->serie), texto(nota->numero), prot, nota->chave, texto(sit));
     return retorno(1, funcao, "nota %d enviada: %d", nota->numero, sit);
 }
 
