@@ -340,11 +340,21 @@ static Nota *desenfileirar(int *fila, int *n, int pos)
 
 /* ---- the sale ---- */
 
+/* Money is kept in cents. */
+static double centavos(double v) { return (double)(long long)(v * 100 + (v < 0 ? -0.5000001 : 0.5000001)) / 100; }
+
 static double ajustar(double base, const char *tipo, double valor)
 {
-    double v = tipo[1] == '%' ? base * valor / 100.0 : valor;
+    base = centavos(base);
     if (!tipo[0]) return base;
-    return tipo[0] == 'D' ? base - v : base + v;
+    valor = tipo[1] == '%' ? base * valor / 100.0 : valor;
+    return centavos(tipo[0] == 'D' ? base - valor : base + valor);
+}
+
+/* The receipt's line for an adjustment that took a value from antes to depois. */
+static void linhaAjuste(Texto *t, const char *recuo, double antes, double depois)
+{
+    if (depois != antes) add(t, "%s%s %s\n", recuo, depois < antes ? "Desconto" : "Acrescimo", dinheiro(depois - antes));
 }
 
 static double totalItem(const Item *it)
@@ -360,14 +370,14 @@ static double subtotal(void)
 {
     double t = 0;
     for (int i = 0; i < venda.nItens; i++) t += totalItem(&venda.itens[i]);
-    return t;
+    return centavos(t);
 }
 
 static double pago(void)
 {
     double t = 0;
     for (int i = 0; i < venda.nPgtos; i++) t += venda.pgtos[i].valor;
-    return t;
+    return centavos(t);
 }
 
 /* D$ D% A$ A%, or empty with a zero value. */
@@ -689,13 +699,19 @@ static int encerrar(const char *funcao, const char *promo, const char *fisco)
     for (int i = 0; i < venda.nItens; i++) {
         Item *it = &venda.itens[i];
         if (it->cancelado) { add(&cupom, "%03d %s CANCELADO\n", i + 1, it->descricao); continue; }
+        double bruto = ajustar(it->qtde * it->preco, "", 0), comVenda = ajustar(bruto, it->tpVenda, it->vlrVenda),
+               comDesconto = ajustar(comVenda, it->tpDesc, it->vlrDesc);
         add(&cupom, "%03d %s %s x %s = %s %s\n", i + 1, it->descricao, dinheiro(it->qtde), dinheiro(it->preco),
-            dinheiro(totalItem(it)), it->imposto);
+            dinheiro(bruto), it->imposto);
+        linhaAjuste(&cupom, "    ", bruto, comVenda);
+        linhaAjuste(&cupom, "    ", comVenda, comDesconto);
+        linhaAjuste(&cupom, "    ", comDesconto, totalItem(it));
         add(&xml, "<det nItem=\"%d\"><xProd>%s</xProd><qCom>%s</qCom><vUnCom>%s</vUnCom><vProd>%s</vProd>"
             "<imposto>%s</imposto><cProdANP>%s</cProdANP><rastro>%s</rastro></det>",
             i + 1, it->descricao, dinheiro(it->qtde), dinheiro(it->preco), dinheiro(totalItem(it)), it->imposto,
             it->anp, it->rastro);
     }
+    linhaAjuste(&cupom, "", subtotal(), n->total);
     add(&cupom, "TOTAL R$ %s\n", dinheiro(n->total));
     for (int i = 0; i < venda.nPgtos; i++) add(&cupom, "%s %s\n", venda.pgtos[i].forma, dinheiro(venda.pgtos[i].valor));
     add(&cupom, "Troco %s\n", dinheiro(pago() - n->total));
@@ -926,7 +942,7 @@ int eAjustarDataHora_NFCe_Daruma(void)
 
 static void autorizar(Nota *n)
 {
-    n->status = AUTORIZADA;
+    if (n->status == CONTINGENCIA) n->status = AUTORIZADA; /* one cancelled offline stays cancelled */
     gerarProtocolo(n->protocolo);
 }
 

@@ -6,7 +6,7 @@ using Xunit;
 
 public class AfterSaleTests
 {
-    static string Printed(Func<int> action, out int code)
+    internal static string Printed(Func<int> action, out int code)
     {
         long before = File.Exists("impressao.txt") ? new FileInfo("impressao.txt").Length : 0;
         code = action();
@@ -172,6 +172,26 @@ public class AfterSaleTests
             Assert.Equal(1, ui.Run("cbxEnviarCtgs", 1, "btnExecutarEnvioCtg", "tbxCtgParam0", "3"));
             Assert.Equal(0, ui.Top(10));
             Assert.Equal(0, ui.Run("cbxEnviarCtgs", 1, "btnExecutarEnvioCtg", "tbxCtgParam0", "3"));
+        }
+    }
+
+    [Fact]
+    public void Contingencias_ANoteCancelledOfflineStaysCancelled_WhicheverQueueIsSentFirst()
+    {
+        using (var ui = new Ui())
+        {
+            ui.Top(12, "1");
+            int n1 = ui.Sale();
+            int n2 = ui.Sale();
+            ui.Top(12, "0");
+            foreach (int n in new[] { n1, n2 })
+                Assert.Equal(1, ui.Run("cbxCancelar", 2, "btnExecutaCancelar", "tbxCancParam0", n.ToString(), "tbxCancParam1", "1",
+                    "tbxCancParam2", "", "tbxCancJustifica", "Erro"));
+            Assert.Equal(1, ui.Run("cbxEnviarCtgs", 0, "btnExecutarEnvioCtg", "tbxCtgParam0", "1"));
+            Assert.Equal("CANCELADA", Status(ui, n1));
+            Assert.Equal(1, ui.Run("cbxEnviarCtgs", 1, "btnExecutarEnvioCtg", "tbxCtgParam0", "2"));
+            Assert.Equal(1, ui.Run("cbxEnviarCtgs", 0, "btnExecutarEnvioCtg", "tbxCtgParam0", "1"));
+            Assert.Equal("CANCELADA", Status(ui, n2));
         }
     }
 

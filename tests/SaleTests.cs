@@ -205,6 +205,54 @@ public class SaleTests
     }
 
     [Fact]
+    public void Pagar_MoneyInCents_TheShownTotalPaysExactly_AndTheReceiptAddsUp()
+    {
+        using (var ui = new Ui())
+        {
+            ui.Open();
+            ui.Sell("2,00", "3,50");
+            ui.Sell("1,00", "12,90");
+            ui.Total(3, "5,00");
+            Assert.Equal("20,90", ui.Info(1));
+            Assert.Equal(1, ui.Pay("Dinheiro", "20,90"));
+            Assert.Equal("0,00", ui.Info(2));
+            string cupom = AfterSaleTests.Printed(ui.Close, out _);
+            Assert.Contains("TOTAL R$ 20,90\n", cupom);
+            Assert.Contains("Troco 0,00\n", cupom);
+
+            ui.Open();
+            for (int i = 0; i < 2; i++)
+            {
+                ui.Pick("cbxVender", 1);
+                ui.Run("cbxVender", 0, "btnVender", "tbxVVlrUnit", "1,05", "cbxVTpDA", "D%", "tbxVVlrDA", "50,00");
+                Assert.Equal("0,53", ui.Info(2));
+            }
+            ui.Total();
+            Assert.Equal("1,06", ui.Info(1));
+        }
+    }
+
+    [Fact]
+    public void Encerrar_TheReceiptPrintsEachDiscountAndSurcharge()
+    {
+        using (var ui = new Ui())
+        {
+            ui.Open();
+            ui.Run("cbxVender", 0, "btnVender", "tbxVQtde", "2,00", "tbxVVlrUnit", "3,50", "cbxVTpDA", "D$", "tbxVVlrDA", "0,50");
+            ui.Sell("1,00", "12,90");
+            ui.Get<System.Windows.Forms.ComboBox>("cbxITpDA").SelectedIndex = 0;
+            ui.Run("cbxADCItens", 0, "btnExecutarDACItem", "tbxNumItem", "2", "tbxVlrDescAcre", "0,10");
+            ui.Total(0, "1,90");
+            ui.Pay();
+            string cupom = AfterSaleTests.Printed(ui.Close, out _);
+            Assert.Contains("2,00 x 3,50 = 7,00", cupom);
+            Assert.Contains("    Desconto -0,50\n", cupom);
+            Assert.Contains("    Acrescimo 0,10\n", cupom);
+            Assert.Contains("\nDesconto -1,90\nTOTAL R$ 17,60\n", cupom);
+        }
+    }
+
+    [Fact]
     public void Encerrar_ThreeEntries_ThenTheTopPanelShowsTheLastMessage()
     {
         using (var ui = new Ui())
