@@ -345,7 +345,6 @@ static double centavos(double v) { return (double)(long long)(v * 100 + (v < 0 ?
 
 static double ajustar(double base, const char *tipo, double valor)
 {
-    base = centavos(base);
     if (!tipo[0]) return base;
     valor = tipo[1] == '%' ? base * valor / 100.0 : valor;
     return centavos(tipo[0] == 'D' ? base - valor : base + valor);
@@ -357,19 +356,27 @@ static void linhaAjuste(Texto *t, const char *recuo, double antes, double depois
     if (depois != antes) add(t, "%s%s %s\n", recuo, depois < antes ? "Desconto" : "Acrescimo", dinheiro(depois - antes));
 }
 
-static double totalItem(const Item *it)
+/* The item's total; with a receipt, a line for each of its adjustments is added to it. */
+static double totalItem(const Item *it, Texto *cupom)
 {
-    double t;
+    double bruto, comVenda, comDesconto, total;
     if (it->cancelado) return 0;
-    t = ajustar(it->qtde * it->preco, it->tpVenda, it->vlrVenda);
-    t = ajustar(t, it->tpDesc, it->vlrDesc);
-    return ajustar(t, it->tpAcres, it->vlrAcres);
+    bruto = centavos(it->qtde * it->preco);
+    comVenda = ajustar(bruto, it->tpVenda, it->vlrVenda);
+    comDesconto = ajustar(comVenda, it->tpDesc, it->vlrDesc);
+    total = ajustar(comDesconto, it->tpAcres, it->vlrAcres);
+    if (cupom) {
+        linhaAjuste(cupom, "    ", bruto, comVenda);
+        linhaAjuste(cupom, "    ", comVenda, comDesconto);
+        linhaAjuste(cupom, "    ", comDesconto, total);
+    }
+    return total;
 }
 
 static double subtotal(void)
 {
     double t = 0;
-    for (int i = 0; i < venda.nItens; i++) t += totalItem(&venda.itens[i]);
+    for (int i = 0; i < venda.nItens; i++) t += totalItem(&venda.itens[i], NULL);
     return centavos(t);
 }
 
@@ -489,7 +496,7 @@ static int vender(const char *funcao, const char *qtde, const char *preco, const
     snprintf(it->rastro, TXT, "%s", rastroAtual);
     anpAtual[0] = rastroAtual[0] = '\0';
     it->qtde = q; it->preco = p; it->vlrVenda = a;
-    informar(2, texto(venda.nItens), dinheiro(totalItem(it)));
+    informar(2, texto(venda.nItens), dinheiro(totalItem(it, NULL)));
     return retorno(1, funcao, "item %d vendido", venda.nItens);
 }
 
@@ -534,8 +541,8 @@ static int lancar(const char *funcao, const char *item, const char *tipo, const 
         return retorno(-1, funcao, "tipo ou valor invalido");
     if (letra == 'A') { snprintf(it->tpAcres, 3, "%s", tipo); it->vlrAcres = v; }
     else { snprintf(it->tpDesc, 3, "%s", tipo); it->vlrDesc = v; }
-    informar(1, dinheiro(totalItem(it)));
-    return retorno(1, funcao, "item %s com total %s", item, dinheiro(totalItem(it)));
+    informar(1, dinheiro(totalItem(it, NULL)));
+    return retorno(1, funcao, "item %s com total %s", item, dinheiro(totalItem(it, NULL)));
 }
 
 int aCFLancarAcrescimoItem_NFCe_Daruma(const char *item, const char *tipo, const char *valor)
@@ -556,8 +563,8 @@ static int cancelarAjuste(const char *funcao, const char *item, char letra)
     tipo = letra == 'A' ? it->tpAcres : it->tpDesc;
     if (venda.estado != 1 || !tipo[0]) return retorno(0, funcao, "item %s sem %s", item, letra == 'A' ? "acrescimo" : "desconto");
     tipo[0] = '\0';
-    informar(1, dinheiro(totalItem(it)));
-    return retorno(1, funcao, "item %s com total %s", item, dinheiro(totalItem(it)));
+    informar(1, dinheiro(totalItem(it, NULL)));
+    return retorno(1, funcao, "item %s com total %s", item, dinheiro(totalItem(it, NULL)));
 }
 
 int aCFCancelarAcrescimoItem_NFCe_Daruma(const char *item) { return cancelarAjuste(__func__, item, 'A'); }
@@ -572,8 +579,8 @@ int aCFCancelarItemParcial_NFCe_Daruma(const char *item, const char *qtde)
     if (venda.estado != 1) RET(0, "venda ja totalizada");
     if (!numero(qtde, &q) || q <= 0 || q >= it->qtde) RET(-1, "quantidade invalida");
     it->qtde -= q;
-    informar(1, dinheiro(totalItem(it)));
-    RET(1, "item %s com total %s", item, dinheiro(totalItem(it)));
+    informar(1, dinheiro(totalItem(it, NULL)));
+    RET(1, "item %s com total %s", item, dinheiro(totalItem(it, NULL)));
 }
 
 int aCFCancelarItem_NFCe_Daruma(const char *item)
@@ -699,16 +706,12 @@ static int encerrar(const char *funcao, const char *promo, const char *fisco)
     for (int i = 0; i < venda.nItens; i++) {
         Item *it = &venda.itens[i];
         if (it->cancelado) { add(&cupom, "%03d %s CANCELADO\n", i + 1, it->descricao); continue; }
-        double bruto = ajustar(it->qtde * it->preco, "", 0), comVenda = ajustar(bruto, it->tpVenda, it->vlrVenda),
-               comDesconto = ajustar(comVenda, it->tpDesc, it->vlrDesc);
         add(&cupom, "%03d %s %s x %s = %s %s\n", i + 1, it->descricao, dinheiro(it->qtde), dinheiro(it->preco),
-            dinheiro(bruto), it->imposto);
-        linhaAjuste(&cupom, "    ", bruto, comVenda);
-        linhaAjuste(&cupom, "    ", comVenda, comDesconto);
-        linhaAjuste(&cupom, "    ", comDesconto, totalItem(it));
+            dinheiro(centavos(it->qtde * it->preco)), it->imposto);
+        double total = totalItem(it, &cupom);
         add(&xml, "<det nItem=\"%d\"><xProd>%s</xProd><qCom>%s</qCom><vUnCom>%s</vUnCom><vProd>%s</vProd>"
             "<imposto>%s</imposto><cProdANP>%s</cProdANP><rastro>%s</rastro></det>",
-            i + 1, it->descricao, dinheiro(it->qtde), dinheiro(it->preco), dinheiro(totalItem(it)), it->imposto,
+            i + 1, it->descricao, dinheiro(it->qtde), dinheiro(it->preco), dinheiro(total), it->imposto,
             it->anp, it->rastro);
     }
     linhaAjuste(&cupom, "", subtotal(), n->total);
