@@ -876,6 +876,7 @@ namespace Exemplo_DORLEVIA
                 // The value box now holds the quantity to cancel, which btnExecutarDACItem_Click
                 // reads for index 4.
                 tbxNumItem.Enabled = true;
+                lblTipoDA.Text = "-";
                 cbxITpDA.Enabled = false;
                 lblValorQtd.Text = "Quantidade a cancelar:";
                 tbxVlrDescAcre.Enabled = true;
