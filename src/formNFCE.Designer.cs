@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using System.CodeDom.Compiler;
-using System.Security;
 
 namespace Exemplo_DORLEVIA
 {
