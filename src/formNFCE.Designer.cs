@@ -270,7 +270,7 @@ namespace Exemplo_DORLEVIA
             this.cbxRetornos = new System.Windows.Forms.ComboBox();
             this.tabTeste = new System.Windows.Forms.TabPage();
             this.label60 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnTesteCancelar = new System.Windows.Forms.Button();
             this.btnTesteVenda = new System.Windows.Forms.Button();
             this.tbxTesteCupons = new System.Windows.Forms.TextBox();
             this.tbxTesteItens = new System.Windows.Forms.TextBox();
@@ -2842,7 +2842,7 @@ namespace Exemplo_DORLEVIA
             // tabTeste
             // 
             this.tabTeste.Controls.Add(this.label60);
-            this.tabTeste.Controls.Add(this.button1);
+            this.tabTeste.Controls.Add(this.btnTesteCancelar);
             this.tabTeste.Controls.Add(this.btnTesteVenda);
             this.tabTeste.Controls.Add(this.tbxTesteCupons);
             this.tabTeste.Controls.Add(this.tbxTesteItens);
@@ -2866,15 +2866,15 @@ namespace Exemplo_DORLEVIA
     "e.";
             this.label60.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // button1
+            // btnTesteCancelar
             // 
-            this.button1.Location = new System.Drawing.Point(13, 159);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(330, 35);
-            this.button1.TabIndex = 5;
-            this.button1.Text = "tCFCancelar_NFCe (\"\",\"\",\"\",\"\",\"\")";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnTesteCancelar.Location = new System.Drawing.Point(13, 159);
+            this.btnTesteCancelar.Name = "btnTesteCancelar";
+            this.btnTesteCancelar.Size = new System.Drawing.Size(330, 35);
+            this.btnTesteCancelar.TabIndex = 5;
+            this.btnTesteCancelar.Text = "tCFCancelar_NFCe (\"\",\"\",\"\",\"\",\"\")";
+            this.btnTesteCancelar.UseVisualStyleBackColor = true;
+            this.btnTesteCancelar.Click += new System.EventHandler(this.btnTesteCancelar_Click);
             // 
             // btnTesteVenda
             // 
@@ -3234,7 +3234,7 @@ namespace Exemplo_DORLEVIA
         private System.Windows.Forms.ComboBox cbxRetornos;
         private System.Windows.Forms.TabPage tabTeste;
         private System.Windows.Forms.Label label60;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnTesteCancelar;
         private System.Windows.Forms.Button btnTesteVenda;
         private System.Windows.Forms.TextBox tbxTesteCupons;
         private System.Windows.Forms.TextBox tbxTesteItens;

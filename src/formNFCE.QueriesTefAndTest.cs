@@ -181,7 +181,7 @@ namespace Exemplo_DORLEVIA
             btnExecutar.PerformClick();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnTesteCancelar_Click(object sender, EventArgs e)
         {
 
             iRet = Declaracoes.tCFCancelar_NFCe_Daruma("", "", "", "", "");

@@ -13,7 +13,7 @@ public class SaleTests
             Assert.Equal(1, ui.Top(1));
             Assert.Equal("1", ui["tbxParam0"]);
             Assert.Equal(0, ui.Open()); // a sale is already open
-            ui.Click("button1");
+            ui.Click("btnTesteCancelar");
 
             Assert.Equal(1, ui.Run("cbxAbrir", 1, "btnAbrir", "tbxNnf", (numero + 50).ToString(), "tbxSerie", "7"));
             Assert.Equal((numero + 50).ToString(), ui.Info(1));
@@ -154,7 +154,7 @@ public class SaleTests
                 ui.Sell("1,00", "10,00");
                 Assert.Equal(1, ui.Total(tipo, tipo % 2 == 0 ? "2,00" : "10,00"));
                 Assert.Equal(esperado[tipo], ui.Info(1));
-                ui.Click("button1");
+                ui.Click("btnTesteCancelar");
             }
             ui.Open();
             Assert.Equal(0, ui.Total()); // no item
@@ -296,9 +296,9 @@ public class SaleTests
             Assert.Equal((numero + 4).ToString(), ui.Info(1));
             Assert.Equal("0,30", ui.Info(5));
 
-            Assert.Equal(1, Ui.Code(ui.Click("button1")[0]));
+            Assert.Equal(1, Ui.Code(ui.Click("btnTesteCancelar")[0]));
             Assert.Equal((numero + 4).ToString(), ui.Info(1));
-            Assert.Equal(0, Ui.Code(ui.Click("button1")[0])); // already cancelled
+            Assert.Equal(0, Ui.Code(ui.Click("btnTesteCancelar")[0])); // already cancelled
         }
     }
 
@@ -315,7 +315,7 @@ public class SaleTests
             Assert.StartsWith("tCFEncerrar_NFCe_Daruma", ui["tbxParam1"]);
             Assert.Equal(1, ui.Top(1));
             Assert.Equal("1", ui["tbxParam0"]); // its sale is left open, no later receipt was tried
-            Assert.Equal(1, Ui.Code(ui.Click("button1")[0]));
+            Assert.Equal(1, Ui.Code(ui.Click("btnTesteCancelar")[0]));
             Assert.Equal((numero + 1).ToString(), ui.Info(1));
         }
     }

@@ -123,7 +123,7 @@ public class TopPanelTests
             var antes = Array.ConvertAll(ui["tbxParam3"].Split(';'), s => decimal.Parse(s.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture));
             ui.Sale("3,00");
             ui.Sale("1,00");
-            ui.Click("button1");
+            ui.Click("btnTesteCancelar");
             long tamanho = new FileInfo("impressao.txt").Length;
             Assert.Equal(1, ui.Top(6, Ui.Today, "1", "2"));
             var depois = Array.ConvertAll(ui["tbxParam3"].Split(';'), s => decimal.Parse(s.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture));
@@ -142,7 +142,7 @@ public class TopPanelTests
         {
             int numero = ui.Sale();
             string chave = ui.Info(3);
-            ui.Click("button1");
+            ui.Click("btnTesteCancelar");
             string pasta = Path.Combine(Path.GetTempPath(), "xmls" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(pasta);
             Assert.Equal(1, ui.Top(7, Ui.Today, Ui.Today, "CANCELADA", pasta));
