@@ -157,10 +157,10 @@ namespace Exemplo_DORLEVIA
         public static extern int iCFImprimirParametrizado_NFCe_Daruma(string pszPathArqRetConfigXML, string pszPathEnvio, string pszLinkNFCe, int iTotalColunas, int iTipoNFCe, string pszMetaParametros);
 
         [DllImport("DORLEVIA_NFCe.dll")]
-        public static extern int tEnviarContingenciaOffline_NFCe_Daruma(int pszNumeroArquivos);
+        public static extern int tEnviarContingenciaOffline_NFCe_Daruma(int iNumeroArquivos);
 
         [DllImport("DORLEVIA_NFCe.dll")]
-        public static extern int tEnviarContingenciaCancOffline_NFCe_Daruma(int pszNumeroArquivos);
+        public static extern int tEnviarContingenciaCancOffline_NFCe_Daruma(int iNumeroArquivos);
 
         [DllImport("DORLEVIA_NFCe.dll")]
         public static extern int tEnvioUnitContingenciaOffline_NFCe_Daruma(StringBuilder SbszCNPJEmitente, StringBuilder SbszSerie, StringBuilder SbszNumerodaNota, StringBuilder SbszProtocoloAutorizacao, StringBuilder SbszChaveAcesso, StringBuilder SbszSitCodigo);

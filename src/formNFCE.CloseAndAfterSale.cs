@@ -743,9 +743,9 @@ namespace Exemplo_DORLEVIA
             {
                 // The file count is parsed as an int; empty or non-numeric text throws here and
                 // nothing is sent.
-                int pszNumeroArquivos = Convert.ToInt32(tbxCtgParam0.Text);
+                int iNumeroArquivos = Convert.ToInt32(tbxCtgParam0.Text);
 
-                iRet = Declaracoes.tEnviarContingenciaOffline_NFCe_Daruma(pszNumeroArquivos);
+                iRet = Declaracoes.tEnviarContingenciaOffline_NFCe_Daruma(iNumeroArquivos);
 
                 strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
                 MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -755,9 +755,9 @@ namespace Exemplo_DORLEVIA
             {
                 // Same parsing rule as the offline send: the count must be a valid int or the
                 // handler throws before the library call.
-                int pszNumeroArquivos = Convert.ToInt32(tbxCtgParam0.Text);
+                int iNumeroArquivos = Convert.ToInt32(tbxCtgParam0.Text);
 
-                iRet = Declaracoes.tEnviarContingenciaCancOffline_NFCe_Daruma(pszNumeroArquivos);
+                iRet = Declaracoes.tEnviarContingenciaCancOffline_NFCe_Daruma(iNumeroArquivos);
 
                 strMsg = Declaracoes.TrataRetorno_NFCe(iRet);
                 MessageBox.Show("Retorno do método: " + strMsg, "TrataRetorno_NFCe", MessageBoxButtons.OK, MessageBoxIcon.Information);
