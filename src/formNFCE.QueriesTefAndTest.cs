@@ -101,9 +101,9 @@ namespace Exemplo_DORLEVIA
 
             // SelectedIndex is -1 when no option is chosen, and that value is passed through as
             // is.
-            int iCorte = Convert.ToInt32(cbxITEFCorte.SelectedIndex);
+            int iCorte = cbxITEFCorte.SelectedIndex;
 
-            int iTravar = Convert.ToInt32(cbxITEFTravar.SelectedIndex);
+            int iTravar = cbxITEFTravar.SelectedIndex;
 
             iRet = Declaracoes.iTEFImprimirResposta_NFCe_Daruma(strArquivo, iVias, iCorte, iTravar);
 
