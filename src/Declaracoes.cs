@@ -151,10 +151,10 @@ namespace Exemplo_DORLEVIA
         public static extern int iCFReImprimir_NFCe_Daruma(string pszNumeroNota, string pszSerie, string pszChaveAcesso);
 
         [DllImport("DORLEVIA_NFCe.dll")]
-        public static extern int iCFImprimir_NFCe_Daruma(string pszPathArqRetConfigXML, string pszPathEnvio, string pszLinkNFCe, int iTotalColunas, int iTipoNFCe);
+        public static extern int iCFImprimir_NFCe_Daruma(string pszPathEnvio, string pszPathArqRetConfigXML, string pszLinkNFCe, int iTotalColunas, int iTipoNFCe);
 
         [DllImport("DORLEVIA_NFCe.dll")]
-        public static extern int iCFImprimirParametrizado_NFCe_Daruma(string pszPathArqRetConfigXML, string pszPathEnvio, string pszLinkNFCe, int iTotalColunas, int iTipoNFCe, string pszMetaParametros);
+        public static extern int iCFImprimirParametrizado_NFCe_Daruma(string pszPathEnvio, string pszPathArqRetConfigXML, string pszLinkNFCe, int iTotalColunas, int iTipoNFCe, string pszMetaParametros);
 
         [DllImport("DORLEVIA_NFCe.dll")]
         public static extern int tEnviarContingenciaOffline_NFCe_Daruma(int iNumeroArquivos);

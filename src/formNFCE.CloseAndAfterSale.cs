@@ -577,11 +577,9 @@ namespace Exemplo_DORLEVIA
         {
             if (cbxImprimir.SelectedIndex == 0) //iCFImprimir
             {
-                // The variable names and the text boxes are crossed: the box labelled for the send
-                // path feeds the config/return XML argument, and the return-path box feeds the
-                // send argument. Keep this pairing unless the form's layout changes with it.
-                String pszPathArqRetConfigXML = tbxImpPathEnvio.Text;
-                String pszPathEnvio = tbxImpPathRetorno.Text;
+                // The send-path box goes to the first argument, the return-path box to the second.
+                String pszPathEnvio = tbxImpPathEnvio.Text;
+                String pszPathArqRetConfigXML = tbxImpPathRetorno.Text;
                 String pszLinkNFCe = tbxImpLink.Text;
                 // Convert.ToInt32 throws FormatException on empty or non-numeric text and
                 // OverflowException past int range; nothing here catches it, so a bad column count
@@ -595,8 +593,8 @@ namespace Exemplo_DORLEVIA
 
 
                 iRet = Declaracoes.iCFImprimir_NFCe_Daruma(
-                    pszPathArqRetConfigXML,
                     pszPathEnvio,
+                    pszPathArqRetConfigXML,
                     pszLinkNFCe,
                     iTotalColunas,
                     iTipoNFCe);
@@ -607,10 +605,10 @@ namespace Exemplo_DORLEVIA
             }
             else if (cbxImprimir.SelectedIndex == 1) //iCFImprimirParametrizado
             {
-                // Same crossed mapping as the plain print branch: the send-path box goes to the
-                // first argument, the return-path box to the second.
-                String pszPathArqRetConfigXML = tbxImpPathEnvio.Text;
-                String pszPathEnvio = tbxImpPathRetorno.Text;
+                // As in the plain print branch, the send-path box goes to the first argument, the
+                // return-path box to the second.
+                String pszPathEnvio = tbxImpPathEnvio.Text;
+                String pszPathArqRetConfigXML = tbxImpPathRetorno.Text;
                 String pszLinkNFCe = tbxImpLink.Text;
                 String pszMetaParametros = tbxImpMetaparam.Text;
                 // Same rule as the plain print branch: the column text must parse as an int or the
@@ -622,8 +620,8 @@ namespace Exemplo_DORLEVIA
 
 
                 iRet = Declaracoes.iCFImprimirParametrizado_NFCe_Daruma(
-                    pszPathArqRetConfigXML,
                     pszPathEnvio,
+                    pszPathArqRetConfigXML,
                     pszLinkNFCe,
                     iTotalColunas,
                     iTipoNFCe,
